@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RadioButtonBeispiel
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace RadioButtonBeispiel
+{
+    public partial class Window1 : Window
+    {
+        public Window1()
+        {
+            InitializeComponent();
+        }
+
+        private void radioButton1_Checked(object sender, RoutedEventArgs e)
+        {
+            AnzErgebnis.Text = "01";
+        }
+
+        private void radioButton2_Checked(object sender, RoutedEventArgs e)
+        {
+            AnzErgebnis.Text = "02";
+        }
+
+        private void radioButton3_Checked(object sender, RoutedEventArgs e)
+        {
+            AnzErgebnis.Text = "03";
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            // Raises radioButton1_Checked, which writes "01", but only if option 1 was not already
+            // checked; checking it also unchecks options 2 and 3 in the shared panel group.
+            radioButton1.IsChecked = true;
+        }
+
+        private void button3_Click(object sender, RoutedEventArgs e)
+        {
+            // Only option 1 is unchecked; a checked option 2 or 3 stays checked while its number
+            // is cleared.
+            radioButton1.IsChecked = false;
+            AnzErgebnis.Text = "  ";
+        }
+    }
+}
