@@ -39,9 +39,9 @@ namespace RadioButtonBeispiel
 
         private void button3_Click(object sender, RoutedEventArgs e)
         {
-            // Only option 1 is unchecked; a checked option 2 or 3 stays checked while its number
-            // is cleared.
             radioButton1.IsChecked = false;
+            radioButton2.IsChecked = false;
+            radioButton3.IsChecked = false;
             AnzErgebnis.Text = "  ";
         }
     }
